@@ -1,0 +1,20 @@
+using Common.Service.ServiceHelper;
+using System;
+
+namespace Common.Service.ServiceModel.Restaurant.Response
+{
+    /// <summary>
+    /// Carries only the flag given in res and has no payload of its own.
+    /// </summary>
+    [Serializable]
+    public class DeleteRestaurantHallsResponse : ResponseModel
+    {
+        public DeleteRestaurantHallsResponse(bool res) : base(res)
+        {
+        }
+
+        public DeleteRestaurantHallsResponse(Exception ex, int code) : base(ex, code, Array.Empty<string>())
+        {
+        }
+    }
+}

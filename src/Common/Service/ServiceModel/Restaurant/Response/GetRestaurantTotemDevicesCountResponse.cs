@@ -1,0 +1,22 @@
+using Common.Service.ServiceHelper;
+using System;
+
+namespace Common.Service.ServiceModel.Restaurant.Response
+{
+    [Serializable]
+    public class GetRestaurantTotemDevicesCountResponse : ResponseModel
+    {
+        public int Count { get; set; }
+        /// <summary>
+        /// Sends true for any count. Zero and negative values are not checked.
+        /// </summary>
+        public GetRestaurantTotemDevicesCountResponse(int count) : base(true)
+        {
+            Count = count;
+        }
+
+        public GetRestaurantTotemDevicesCountResponse(Exception ex, int code) : base(ex, code, Array.Empty<string>())
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Common.Service.ServiceHelper;
+using System;
+using Common.Model;
+
+namespace Common.Service.ServiceModel.Restaurant.Response
+{
+    [Serializable]
+    public class MergeRestaurantTablesResponse : ResponseModel
+    {
+        public RestaurantTableModel RestaurantTableModel { get; set; }
+
+        /// <summary>
+        /// A null table sends false to the base and leaves the property null.
+        /// </summary>
+        public MergeRestaurantTablesResponse(RestaurantTableModel restaurantTableModel) : base(restaurantTableModel != null)
+        {
+            RestaurantTableModel = restaurantTableModel;
+        }
+
+        public MergeRestaurantTablesResponse(Exception ex, int code) : base(ex, code, Array.Empty<string>())
+        {
+        }
+    }
+}
