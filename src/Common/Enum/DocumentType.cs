@@ -1,6 +1,5 @@
 namespace Common.Enum
 {
-    using StandardHelper.Model;
     using System;
 
     /// <summary>

@@ -1,5 +1,3 @@
-using Common.Helper.Attribute;
-using Common.Model.Constants;
 using Common.Model.Descriptors;
 using System;
 

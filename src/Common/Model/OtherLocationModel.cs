@@ -1,6 +1,5 @@
 using Common.Model.Descriptors;
 using System;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

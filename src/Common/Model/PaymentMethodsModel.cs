@@ -6,7 +6,6 @@ using Common.Helper.Extention;
 using Common.Model.Descriptors;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

@@ -1,5 +1,4 @@
 using Common.Enum;
-using Common.Helper.ExcelHelper;
 using Common.Helper.Extention;
 using Common.Model.Descriptors;
 using Newtonsoft.Json;

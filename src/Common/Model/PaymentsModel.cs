@@ -6,7 +6,6 @@ using Common.MessageDictionary;
 using Common.Model.Descriptors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

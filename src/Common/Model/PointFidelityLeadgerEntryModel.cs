@@ -5,7 +5,6 @@ using Newtonsoft.Json.Converters;
 using Common.Helper;
 using Common.MessageDictionary;
 using Common.Model.Descriptors;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Common.Model.Descriptors;
 using Extension =Common.Helper.Extention;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

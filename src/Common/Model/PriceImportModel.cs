@@ -5,7 +5,6 @@ using Common.MessageDictionary;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Common.Model.Descriptors;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

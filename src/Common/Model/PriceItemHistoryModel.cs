@@ -3,7 +3,6 @@ using Common.Model.Descriptors;
 using Common.Enum;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Common.Helper.ExcelHelper;
 
 namespace Common.Model
 {

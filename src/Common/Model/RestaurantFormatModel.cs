@@ -3,7 +3,6 @@ namespace Common.Model
     using System;
     using System.Linq;
     using Common.Enum;
-    using Common.Helper.ExcelHelper;
     using Common.Model.Descriptors;
 
     /// <summary>

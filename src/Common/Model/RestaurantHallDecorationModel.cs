@@ -2,7 +2,6 @@ namespace Common.Model
 {
     using System;
     using Common.Enum;
-    using Common.Helper.ExcelHelper;
     using Common.Model.Descriptors;
 
     /// <summary>

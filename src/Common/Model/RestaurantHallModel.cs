@@ -1,7 +1,6 @@
 namespace Common.Model
 {
     using System;
-    using Common.Helper.ExcelHelper;
     using Common.Model.Descriptors;
 
     [Serializable]

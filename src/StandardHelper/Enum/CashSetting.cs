@@ -1,4 +1,3 @@
-using StandardHelper.Enum.Attribute;
 using System;
 
 namespace StandardHelper.Enum

@@ -16,7 +16,7 @@ namespace StandardHelper.Enum
         {
         }
 
-        public CynerenAppTypeDescriptorAttribute(string processName, string fileName, string serviceName)
+        public CynerenAppTypeDescriptorAttribute(string processName, string fileName, string serviceName = null)
         {
             ProcessName = processName;
             FileName = fileName;

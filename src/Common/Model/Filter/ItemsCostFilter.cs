@@ -1,7 +1,6 @@
 using System;
 using Common.Enum;
 using Common.Model.Filter;
-using Common.Model.Object;
 
 namespace Common.Model.Filter
 {

@@ -1,6 +1,5 @@
 using System;
 using Common.Enum;
-using Common.Model.Object;
 
 namespace Common.Model.Filter
 {

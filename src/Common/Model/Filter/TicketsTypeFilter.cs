@@ -1,5 +1,4 @@
 using System;
-using Common.Model.Object;
 
 namespace Common.Model.Filter
 {

@@ -1,7 +1,6 @@
 using StandardHelper.Enum;
 using System;
 using Common.Enum;
-using Common.Model.Object;
 
 namespace Common.Model.Filter
 {

@@ -1,5 +1,4 @@
 using Common.Enum;
-using Common.Model.Object;
 using System;
 
 namespace Common.Model.Filter
