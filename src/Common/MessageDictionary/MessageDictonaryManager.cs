@@ -68,7 +68,7 @@ namespace Common.MessageDictionary
         {
             if (msg.IsNumeric())
             {
-                string msgText = LR_Message.ResourceManager.GetString(msg);
+                string msgText = LR_Message.ResourceManager.GetString("_" + msg);
                 if (msgText == null) return "_" + msg;
 
                 return msgText;
