@@ -77,7 +77,7 @@ namespace Common.Helper.Extention
             valWithoutContext = long.Parse($"{t[0]}{t[2]}{t[4]}{t[6]}{t[7]}{t[5]}{t[3]}{t[1]}");
 
             long difference = ((long)currentTimeSlot) - valWithoutContext;
-            long maxSecondsAllowed = validMinutes * 60 * 10;
+            long maxSecondsAllowed = validMinutes * 60;
 
             return difference >= 0 && difference <= maxSecondsAllowed;
         }
