@@ -16,6 +16,11 @@ namespace StandardHelper.Helper
     public static class BusinessHelper
     {
         /// <summary>
+        /// Address of the VIES checkVat service that ValidateVatNumber posts to.
+        /// </summary>
+        public static string ViesServiceUrl { get; set; } = "http://ec.europa.eu/taxation_customs/vies/services/checkVatService";
+
+        /// <summary>
         /// Filled only when the service reports the number as valid. Otherwise every text field
         /// stays null and Valid stays false.
         /// </summary>
@@ -67,7 +72,7 @@ namespace StandardHelper.Helper
                 // See http://ec.europa.eu/taxation_customs/vies/
                 var viesRequest = string.Format(@"<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body><checkVat xmlns='urn:ec.europa.eu:taxud:vies:services:checkVat:types'><countryCode>{0}</countryCode><vatNumber>{1}</vatNumber></checkVat></s:Body></s:Envelope>", SecurityElement.Escape(countryCode), SecurityElement.Escape(vatNumber));
 
-                var viesResponse = webClient.UploadString("http://ec.europa.eu/taxation_customs/vies/services/checkVatService", viesRequest);
+                var viesResponse = webClient.UploadString(ViesServiceUrl, viesRequest);
 
                 XmlDocument xmlResponse = new XmlDocument();
                 // With a null resolver, any DTD or external entity in the reply is not fetched
