@@ -39,5 +39,19 @@ namespace Common.Tests
             Assert.Equal("marco", users[1].DocumentCode);
             Assert.Equal(20, users[1].Total);
         }
+
+        [Fact]
+        public void TaxMarginAndPaymentsFollowTheTotals()
+        {
+            var doc = new DocumentsModel { Total = 122, TotalNoVat = 100, TotalCost = 80.456, PaymentCash = 10, PaymentPos = 5.5, PaymentTicketCollected = 99 };
+            Assert.Equal(22, doc._totalTax, 9);
+            Assert.Equal(19.54, doc._totalMargin);
+            Assert.Equal(0.19544, doc._totalMarginPerc, 9);
+            Assert.Equal(15.5, doc.TotalPayment);
+            doc.TotalCost = -1;
+            Assert.Equal(0, doc._totalMargin);
+            Assert.Equal(0, doc._totalMarginPerc);
+            Assert.Empty(new DocumentsModel().GetPaymentsTotal());
+        }
     }
 }

@@ -587,6 +587,7 @@ namespace Common.Model
                 {
                     DiscountApplyed = "";
                     UnitPrice = PriceWithIngredients();
+                    TotalDiscount = 0;
                     return;
                 }
 

@@ -73,7 +73,8 @@ namespace Common.Model
         public static double Round(double value, double step)
         {
             if (step <= 0) step = 0.01;
-            return System.Math.Round(System.Math.Round(value / step, MidpointRounding.AwayFromZero) * step, 2);
+            decimal s = (decimal)step;
+            return (double)System.Math.Round(System.Math.Round((decimal)value / s, MidpointRounding.AwayFromZero) * s, 2);
         }
 
         /// <summary>
