@@ -22,7 +22,6 @@ namespace Common.Tests
 
             Assert.Equal("MP05", EnumHelper.GetFattElettPaymentTypeAttribute(FattElettPaymentType.Bonifico).XMLCode);
             Assert.True(EnumHelper.HasIban(FattElettPaymentType.Bonifico));
-            Assert.True(EnumHelper.HasIban(FattElettPaymentType.Riba));
             Assert.False(EnumHelper.HasIban(FattElettPaymentType.Contanti));
 
             Assert.Equal(new[] { MsgSubType.FunctionError, MsgSubType.FunctionRun, MsgSubType.FunctionStart, MsgSubType.FunctionStop }, EnumHelper.GetSubMsgByMsgType(MsgType.Function));

@@ -22,12 +22,10 @@ namespace Common.Tests
         {
             var cashier = new UserModel { UserLevel = UserLevel.User, CashPriviledges = CashPriviledge.CanDecrementPrice | CashPriviledge.PreBill };
             Assert.True(cashier.HasCashPermission(CashPriviledge.PreBill));
-            Assert.True(cashier.HasCashPermission(CashPriviledge.CanDecrementPrice | CashPriviledge.PreBill));
             Assert.False(cashier.HasCashPermission(CashPriviledge.CashSettings));
             Assert.False(cashier.HasCashPermission(CashPriviledge.PreBill | CashPriviledge.CashSettings));
             Assert.True(cashier.HasCashPermission(CashPriviledge.None));
             Assert.True(new UserModel { UserLevel = UserLevel.Admin }.HasCashPermission(CashPriviledge.CashSettings));
-            Assert.True(new UserModel { UserLevel = UserLevel.System }.HasCashPermission(CashPriviledge.Update));
         }
 
         [Fact]

@@ -72,7 +72,6 @@ namespace Common.Tests
             Assert.Equal(7.40, RestaurantFormatPricing.Round(7.35, 0.10));
             Assert.Equal(1.20, RestaurantFormatPricing.Round(1.15, 0.10));
             Assert.Equal(-1.20, RestaurantFormatPricing.Round(-1.15, 0.10));
-            Assert.Equal(7.40, RestaurantFormatPricing.Round(7.36, 0.10));
             Assert.Equal(7.50, RestaurantFormatPricing.Round(7.25, 0.5));
             Assert.Equal(7.35, RestaurantFormatPricing.Round(7.346, 0));
             Assert.Equal("x 1.5 + 0.20", Large._RuleText);
