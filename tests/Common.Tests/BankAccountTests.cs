@@ -19,6 +19,7 @@ namespace Common.Tests
             Assert.False(BusinessHelper.ValidateBankAccount(""));
             Assert.False(BusinessHelper.ValidateBankAccount(null));
             Assert.False(BusinessHelper.ValidateBankAccount("-T60X0542811101000000123456"));
+            Assert.False(BusinessHelper.ValidateBankAccount("IT60-X054-2811-1010-0000-0123-456"));
         }
 
         [Fact]

@@ -27,7 +27,6 @@ namespace Common.Tests
             Assert.Equal(new[] { 1, 22, 333 }, "1;22;333".SplitTo<int>());
             Assert.Equal(new[] { "a", "b" }, "a|b".SplitTo<string>('|'));
             Assert.Equal(7, Convert.ToInt32("=3+4".Evaluate()));
-            Assert.Equal(6, Convert.ToInt32("2*3".Evaluate()));
             Assert.Equal("Caffè -5- A-B-C", "Caffè €5% A/B\"C".CleanForAscii());
             Assert.Equal("abcde", "abcdefgh".CleanForAscii(5));
             Assert.Equal("1,2,3", new[] { 1, 2, 3 }.ToStringable());
@@ -67,6 +66,7 @@ namespace Common.Tests
             Assert.Equal(0, ((object)null).ToInt());
             Assert.Equal("plain", "plain".Evaluate());
             Assert.Equal("1+", "1+".Evaluate());
+            Assert.Equal("2026-03-01", "2026-03-01".Evaluate());
             Assert.Equal(5, 5.Evaluate());
             Assert.False("".IsNumeric());
             Assert.False("12a".IsNumeric());

@@ -51,6 +51,7 @@ namespace Common.Tests
             doc.TotalCost = -1;
             Assert.Equal(0, doc._totalMargin);
             Assert.Equal(0, doc._totalMarginPerc);
+            Assert.Equal(0, new DocumentsModel()._totalMarginPerc);
             Assert.Empty(new DocumentsModel().GetPaymentsTotal());
         }
     }

@@ -22,7 +22,7 @@ namespace Common.Tests
                 Description = "Caffè",
                 VatValue = 0.22,
                 PriceTable = new[] { new PriceTableModel { ID = 70, PriceGroupID = 1, Price = 12.2 }, new PriceTableModel { PriceGroupID = 2, Price = 11 } },
-                ItemStocks = new[] { new ItemStockModel { WarehouseId = 1, Quantity = 30 } },
+                ItemStocks = new[] { new ItemStockModel { WarehouseId = 1, Quantity = 30 }, new ItemStockModel { WarehouseId = 2, Quantity = 8 } },
                 ItemCost = new[] { new ItemCostModel { Warehouse = store, AvgCost = 5, LastCost = 6 }, new ItemCostModel { Warehouse = shop, AvgCost = 4, LastCost = 6 } },
             };
         }
@@ -79,6 +79,8 @@ namespace Common.Tests
             Assert.Equal((12.2, 1L, 70L), (view.Price.Value, view.PriceGroupId.Value, view.PriceTableId.Value));
             Assert.Equal(30, view.Quantity);
             Assert.Equal(4, view.AvgCost);
+            Assert.Equal(8, new ViewItemModel(Item(), 2).Quantity);
+            Assert.Equal(8, new ViewItemModel(Item(), 2, null).Quantity);
             view.LastCost = 6;
             Assert.Equal(0.4, view.MarginPerc.Value, 9);
             view.LastCost = 0;
@@ -126,7 +128,7 @@ namespace Common.Tests
             Assert.Equal(0, stats.MarginPerc);
 
             var supplier = new SupplierModel { AdditionaCostMaxPerc = 12.34 };
-            Assert.Equal(0.12, supplier.AdditionaCostMax);
+            Assert.Equal(0.1234, supplier.AdditionaCostMax);
             supplier.AdditionaCostMax = 0.05;
             Assert.Equal(5, supplier.AdditionaCostMaxPerc);
 

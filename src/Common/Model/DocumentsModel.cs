@@ -136,9 +136,9 @@ namespace Common.Model
         public double _totalMargin { get { if (TotalNoVat < 0 || TotalCost <0) return 0; else return Math.Round(TotalNoVat - TotalCost, 2); } set { } }
         /// <summary>
         /// A fraction, not a percentage: 100 net and 80 cost give 0.2. Like the margin, it gives 0
-        /// when either total is negative.
+        /// when either total is negative; it also gives 0 when the net total is zero.
         /// </summary>
-        public double _totalMarginPerc { get { if (TotalNoVat < 0 || TotalCost < 0) return 0; else return (TotalNoVat - TotalCost) / TotalNoVat; } set { } }
+        public double _totalMarginPerc { get { if (TotalNoVat <= 0 || TotalCost < 0) return 0; else return (TotalNoVat - TotalCost) / TotalNoVat; } set { } }
 
         #endregion
         #region Local

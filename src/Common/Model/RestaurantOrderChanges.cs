@@ -13,7 +13,7 @@ namespace Common.Model
 	{
 		/// <summary>
 		/// A null order gives an empty snapshot with HasOrder false, so a later Build reports the
-		/// current covers.
+		/// current covers. Like Build, it gives unsaved lines a GUID, which changes the caller's lines.
 		/// </summary>
 		public static RestaurantOrderSnapshot Snapshot(DocumentsModel order, bool withKitchenStatus = false)
 		{
@@ -25,6 +25,8 @@ namespace Common.Model
 			};
 			foreach (var line in order?.DocLinesModel ?? new List<DocumentLinesModel>())
 			{
+				if (line.ID == 0 && string.IsNullOrWhiteSpace(line.LineGuid))
+					line.LineGuid = Guid.NewGuid().ToString();
 				var key = lineKey(line);
 				// When two lines share a key, only the first one is kept.
 				if (snapshot.Lines.ContainsKey(key))

@@ -114,20 +114,19 @@ namespace Common.Model
         /// </summary>
         public double? AdditionaCostMaxPerc { get; set; }
         /// <summary>
-        /// Fraction view of AdditionaCostMaxPerc. Both directions round to two decimals, so a round
-        /// trip through this property can lose precision.
+        /// Fraction view of AdditionaCostMaxPerc. The percentage keeps two decimals, so the fraction
+        /// keeps four and a round trip through this property loses nothing.
         /// </summary>
         public double? AdditionaCostMax
         {
             get
             {
-                // Null stays null. Example: 12.34 percent reads as 0.1234, rounded to 0.12.
-                return AdditionaCostMaxPerc != null ? Math.Round((double)AdditionaCostMaxPerc / 100, 2) : (double?)null;
+                // Null stays null. Example: 12.34 percent reads as 0.1234.
+                return AdditionaCostMaxPerc != null ? Math.Round((double)AdditionaCostMaxPerc / 100, 4) : (double?)null;
             }
             set
             {
-                // Setting 0.12 stores 12. Writing back a value read here turns the original 12.34
-                // into 12.
+                // Setting 0.12 stores 12.
                 AdditionaCostMaxPerc = value != null ? Math.Round((double)value * 100, 2) : value;
             }
         }

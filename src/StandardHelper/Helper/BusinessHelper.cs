@@ -152,12 +152,11 @@ namespace StandardHelper.Helper
                 foreach (char valueChar in bankAccountRevisited)
                 {
                     int value;
-                    // A character that is neither a letter nor a digit reaches int.Parse and
-                    // throws FormatException.
+                    // A character that is neither a letter nor a digit makes the account invalid.
                     if (Char.IsLetter(valueChar))
                         value = (int)valueChar - offset;
-                    else
-                        value = int.Parse(valueChar.ToString());
+                    else if (!int.TryParse(valueChar.ToString(), out value))
+                        return false;
 
                     strNumericBuilder.Append(value);
                 }

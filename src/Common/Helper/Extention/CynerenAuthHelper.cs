@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace Common.Helper.Extention
 {
@@ -18,7 +20,8 @@ namespace Common.Helper.Extention
 
         private static long ComputeSignature(long payload, long secret)
         {
-            return (payload + secret) % 10;
+            using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret.ToString())))
+                return hmac.ComputeHash(Encoding.UTF8.GetBytes(payload.ToString()))[0] % 10;
         }
 
         public static string GeneraEan13(long context2Digit, long secret)
@@ -28,7 +31,7 @@ namespace Common.Helper.Extention
             string timeSlotString = $"{timeSlotArray[0]}{timeSlotArray[7]}{timeSlotArray[1]}{timeSlotArray[6]}{timeSlotArray[2]}{timeSlotArray[5]}{timeSlotArray[3]}{timeSlotArray[4]}";
             timeSlot = timeSlotString.ToLong();
             long baseCode = (timeSlot * 10000 + context2Digit * 100) % 1000000000000;
-            long signature = ComputeSignature(baseCode, secret);
+            long signature = ComputeSignature(baseCode / 10, secret);
             long finalEan12 = baseCode + signature;
 
             int checksum = CalcolaChecksumEan13(finalEan12.ToString("000000000000"));

@@ -19,7 +19,7 @@ namespace Common.Helper.Extention
         {
             if (IsNullOrEmpties(value)) return false;
 
-            var m = Regex.Match(value, @"\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}");
+            var m = Regex.Match(value, @"^(25[0-5]|2[0-4]\d|[01]?\d?\d)(\.(25[0-5]|2[0-4]\d|[01]?\d?\d)){3}$");
             return m.Success;
         }
 
@@ -124,7 +124,7 @@ namespace Common.Helper.Extention
         public static object Evaluate(this object value)
         {
             string result = value as string;
-            if (result != null && (result.Trim().StartsWith("=") || result.Contains("+") || result.Contains("-") || result.Contains("*") || result.Contains("/")))
+            if (result != null && result.Trim().StartsWith("="))
             {
                 try
                 {

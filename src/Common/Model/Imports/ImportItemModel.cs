@@ -57,14 +57,14 @@ namespace Common.Model.Imports
         public int? CashCategoryOrder { get; set; }
         /// <summary>
         /// Margin over the net sell price, unlike StatisticsModel.MarginPerc, which is over cost:
-        /// net 100 and LastCost 80 give 0.2. Not rounded. Returns 0 when LastCost is missing or
-        /// either value is negative.
+        /// net 100 and LastCost 80 give 0.2. Not rounded. Returns 0 when LastCost is missing,
+        /// either value is negative or the net price is zero.
         /// </summary>
         public double MarginPerc
         {
             get
             {
-                if (PriceNoVat < 0 || LastCost is null || LastCost < 0)
+                if (PriceNoVat <= 0 || LastCost is null || LastCost < 0)
                 {
                     return 0;
                 }

@@ -196,10 +196,10 @@ namespace Common.Model.View
         /// </summary>
         public ViewItemModel(ItemModel item, long warehouseId, ItemVariantStockModel variant = null) : this()
         {
-            // Only the first price row and the first stock row are read. With none, Price,
+            // Only the first price row and the stock row of warehouseId are read. With none, Price,
             // PriceGroupId, PriceTableId and Quantity become 0 rather than null.
             var itemPriceTable = item?.PriceTable?.FirstOrDefault();
-            var itemMagazzino = item?.ItemStocks?.FirstOrDefault();
+            var itemMagazzino = item?.ItemStocks?.FirstOrDefault(w => w.WarehouseId == warehouseId);
             // From here item is required to be non-null.
             Brand = item.Brand;
             Department = item.Department;
@@ -226,8 +226,7 @@ namespace Common.Model.View
             VatValue = item.VatValue;
             SellType = item.SellType;
             WarehouseId = warehouseId;
-            // Stock comes from the first ItemStocks row without filtering by warehouseId. AvgCost
-            // below does filter by it.
+            // Stock, like AvgCost below, comes from the row of warehouseId.
             Quantity = itemMagazzino?.Quantity ?? 0;
             // ItemCost and each entry's Warehouse must be non-null. The first cost row for
             // warehouseId wins, and 0 is used when there is none.
@@ -249,7 +248,7 @@ namespace Common.Model.View
             // because C# prefers the candidate with no omitted optional parameters. Variant1,
             // Variant2 and SelectedVariant stay null.
             var itemPriceTable = item?.PriceTable?.FirstOrDefault();
-            var itemMagazzino = item?.ItemStocks?.FirstOrDefault();
+            var itemMagazzino = item?.ItemStocks?.FirstOrDefault(w => w.WarehouseId == warehouseId);
             Brand = item.Brand;
             Department = item.Department;
             DepartmentId = item.DepartmentId ?? 0;
