@@ -54,7 +54,7 @@ namespace Common.Model
         public DateTime Date { get; set; }
         [SkipExport()]
         public string DateString { get { return Date.ToString("dd/MM/yyyy"); } }
-        [SkipExport(3, 2)]
+        [SkipExport((int)DocumentType.SuppInvoice, (int)DocumentType.SuppPackingSlip)]
         public SupplierModel Supplier { get; set; }
         [SkipExport()]
         public WarehouseModel Warehouse { get; set; }
@@ -62,7 +62,7 @@ namespace Common.Model
         public WarehouseModel WarehouseDestination { get; set; }
         public int TotalItems { get; set; }
         public int TotalRow { get; set; }
-        [SkipExport(5, 4, 7)]
+        [SkipExport((int)DocumentType.CustInvoice, (int)DocumentType.CustPackingSlip, (int)DocumentType.SellCashBarrier)]
         public double TotalDiscount { get; set; }
         public double TotalDiscountRow { get; set; }
         public double TotalDiscountReturn { get; set; }
@@ -75,21 +75,21 @@ namespace Common.Model
         public int TotalPoint { get; set; }
         public double? TotalTicketInvoice { get; set; }
         public bool Confirmed { get; set; }
-        [SkipExport(3, 5)]
+        [SkipExport((int)DocumentType.SuppInvoice, (int)DocumentType.CustInvoice)]
         public long? PaymentTypeId { get; set; }
-        [SkipExport(3, 5)]
+        [SkipExport((int)DocumentType.SuppInvoice, (int)DocumentType.CustInvoice)]
         public bool Paid { get; set; }
         [SkipExport()]
         public bool Closed { get; set; }
-        [SkipExport(5, 4, 7)]
+        [SkipExport((int)DocumentType.CustInvoice, (int)DocumentType.CustPackingSlip, (int)DocumentType.SellCashBarrier)]
         public double TotalCost { get; set; }
-        [SkipExport(5, 4, 7)]
+        [SkipExport((int)DocumentType.CustInvoice, (int)DocumentType.CustPackingSlip, (int)DocumentType.SellCashBarrier)]
         public double Revenue { get; set; }
-        [SkipExport(5, 4)]
+        [SkipExport((int)DocumentType.CustInvoice, (int)DocumentType.CustPackingSlip)]
         public CustomerModel Customer { get; set; }
-        [SkipExport(1)]
+        [SkipExport((int)DocumentType.Inventary)]
         public bool? PartialInventory { get; set; }
-        [SkipExport(4, 2)]
+        [SkipExport((int)DocumentType.CustPackingSlip, (int)DocumentType.SuppPackingSlip)]
         public bool? Associated { get; set; }
         public String Info { get; set; }
         [SkipExport()]
