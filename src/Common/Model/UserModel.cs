@@ -88,8 +88,8 @@ namespace Common.Model
         /// <returns>true se admin path, false se va chiesta autorizzazione</returns>
         public bool HasCashPermission(StandardHelper.Enum.CashPriviledge cashPriviledge)
         {
-            // Any level of 100 or more passes every check without looking at the flags.
-            if ((int)UserLevel >= 100) return true;
+            // Admin or above passes every check without looking at the flags.
+            if (UserLevel >= UserLevel.Admin) return true;
             // HasFlag is true only when every bit of the argument is set. A zero-valued argument
             // always passes.
             if (CashPriviledges.HasFlag(cashPriviledge)) return true;
