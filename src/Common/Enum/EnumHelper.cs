@@ -5,7 +5,6 @@ using System.Reflection;
 
 namespace Common.Enum
 {
-    using Common.MessageDictionary;
     using Enum.Descriptor;
 
     public static class EnumHelper
@@ -13,8 +12,7 @@ namespace Common.Enum
         public static DocumentLineTypeDescriptorAttribute GetUDocLineTypesAtt(this DocumentLineType value)
         {
             var enumInfo = value.GetType().GetMember(value.ToString()).FirstOrDefault();
-            var uDocLineType = enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(DocumentLineTypeDescriptorAttribute)) as DocumentLineTypeDescriptorAttribute;
-            return uDocLineType;
+            return enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(DocumentLineTypeDescriptorAttribute)) as DocumentLineTypeDescriptorAttribute;
         }
 
         public static DocumentLineType[] GetDocLineTypeFromDocType(this DocumentType documentType)
@@ -45,8 +43,7 @@ namespace Common.Enum
             try
             {
                 var enumInfo = value.GetType().GetMember(value.ToString()).FirstOrDefault();
-                var info = enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(DocumentTypeDescriptorAttribute)) as DocumentTypeDescriptorAttribute;
-                return info;
+                return enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(DocumentTypeDescriptorAttribute)) as DocumentTypeDescriptorAttribute;
             }
             catch (Exception)
             {
@@ -76,8 +73,7 @@ namespace Common.Enum
             try
             {
                 var enumInfo = value.GetType().GetMember(value.ToString()).FirstOrDefault();
-                var info = enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(FattElettPaymentTypeDescriptorAttribute)) as FattElettPaymentTypeDescriptorAttribute;
-                return info;
+                return enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(FattElettPaymentTypeDescriptorAttribute)) as FattElettPaymentTypeDescriptorAttribute;
             }
             catch (Exception)
             {
@@ -89,20 +85,15 @@ namespace Common.Enum
         {
             List<MsgSubType> subMsgTypes = new List<MsgSubType>();
 
-            MemberInfo[] memberInfos = MsgSubType.None.GetType().GetMembers();
-            var lr_msg = MessageDictonaryManager.Instance();
+            MemberInfo[] memberInfos = typeof(MsgSubType).GetMembers();
             foreach (MemberInfo memberInfo in memberInfos)
             {
-                Attribute customAttribute = memberInfo.GetCustomAttribute(typeof(SubMsgDescriptorAttribute));
-                if (customAttribute == null) continue;
+                var subMsgAttribute = memberInfo.GetCustomAttribute(typeof(SubMsgDescriptorAttribute)) as SubMsgDescriptorAttribute;
+                if (subMsgAttribute == null) continue;
 
-                var customAttri = customAttribute as SubMsgDescriptorAttribute;
-                if (customAttri == null) continue;
-
-                if (customAttri.Types == msgType)
+                if (subMsgAttribute.Types == msgType)
                 {
-                    var parseValue = (MsgSubType)System.Enum.Parse(typeof(MsgSubType), memberInfo.Name);
-                    subMsgTypes.Add(parseValue);
+                    subMsgTypes.Add((MsgSubType)System.Enum.Parse(typeof(MsgSubType), memberInfo.Name));
                 }
             }
 
@@ -114,8 +105,7 @@ namespace Common.Enum
             try
             {
                 var enumInfo = value.GetType().GetMember(value.ToString()).FirstOrDefault();
-                var info = enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(UMsDescriptorAttribute)) as UMsDescriptorAttribute;
-                return info;
+                return enumInfo == null ? null : enumInfo.GetCustomAttribute(typeof(UMsDescriptorAttribute)) as UMsDescriptorAttribute;
             }
             catch (Exception)
             {

@@ -411,10 +411,9 @@ namespace Common.Model
             get
             {
                 // Avviso se il margine è mono del 10%
-                Double _marginPerc_ = _marginPerc;
                 // A margin of exactly 0 also covers the case of no sell price, so it yields null.
                 // The result is only ever true or null, never false.
-                if (_marginPerc_ == 0) return null;
+                if (_marginPerc == 0) return null;
 
                 if (_marginPerc < 10) return true;
 

@@ -141,7 +141,7 @@ namespace Common.Model
                 // unless the item is the trigger itself or is in GroupItemIDs.
                 if (trigger != null && (trigger.ItemId == trigger.TriggerItemId || trigger.GroupItemIDs.Contains(trigger.ItemId)))
                 {
-                    return trigger.ItemPrice * (double)trigger.TriggerQuantity + trigger.DiscountPrice;
+                    return trigger.ItemPrice * trigger.TriggerQuantity + trigger.DiscountPrice;
                 }
                 else
                 {

@@ -199,8 +199,7 @@ namespace Common.Model
             {
                 if (ItemStocks.Any())
                 {
-                    var result = ItemStocks.FirstOrDefault()?.Quantity ?? 0;
-                    return result;
+                    return ItemStocks.FirstOrDefault()?.Quantity ?? 0;
                 }
 
                 return 0;
@@ -258,7 +257,6 @@ namespace Common.Model
                 Description = viewItem.Description;
                 VatCode = viewItem.VatCode;
                 VatValue = viewItem.VatValue ?? 0;
-                ID = viewItem.ID;
                 PriceTable = new[]
                 {
                     new PriceTableModel

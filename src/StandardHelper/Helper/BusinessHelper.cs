@@ -85,7 +85,7 @@ namespace StandardHelper.Helper
                 var envelopResponse = xmlResponse.SelectSingleNode("//*[local-name()='checkVatResponse']") as XmlElement;
 
                 // The comparison ignores case, so "True" and "TRUE" also count as valid.
-                if (envelopResponse != null && envelopResponse["valid", "urn:ec.europa.eu:taxud:vies:services:checkVat:types"]?.InnerText.ToLower() == "true".ToLower())
+                if (envelopResponse != null && envelopResponse["valid", "urn:ec.europa.eu:taxud:vies:services:checkVat:types"]?.InnerText.ToLower() == "true")
                 {
                     response.Valid = true;
                     // Only the text before the first '!' is kept as the name. Without a '!', the
@@ -154,7 +154,7 @@ namespace StandardHelper.Helper
                     int value;
                     // A character that is neither a letter nor a digit makes the account invalid.
                     if (Char.IsLetter(valueChar))
-                        value = (int)valueChar - offset;
+                        value = valueChar - offset;
                     else if (!int.TryParse(valueChar.ToString(), out value))
                         return false;
 

@@ -128,8 +128,7 @@ namespace Common.Helper.Extention
             {
                 try
                 {
-                    object output = new DataTable().Compute(result.Replace("=", ""), "");
-                    return output;
+                    return new DataTable().Compute(result.Replace("=", ""), "");
                 }
                 catch (Exception)
                 {

@@ -150,12 +150,11 @@ namespace Common.Model.View
                     cost = CediCost ?? 0;
                 // A null Price makes the result null. Example: Price 12.2 and VatValue 0.22 give
                 // 10 net. With cost 6 the result is (10 - 6) / 10 = 0.4.
-                double? priceNoVats = (double?)(Price / (1 + (VatValue ?? 0)));
+                double? priceNoVats = Price / (1 + (VatValue ?? 0));
                 double? marginValue = priceNoVats - cost;
-                double? marginPerc = (double?)(Price / (1 + (VatValue ?? 0)));
                 // A zero net price gives an infinite value or NaN, not an exception, since these
                 // are doubles.
-                return marginValue / marginPerc;
+                return marginValue / priceNoVats;
 
             }
         }

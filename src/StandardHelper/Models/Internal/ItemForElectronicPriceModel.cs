@@ -38,9 +38,9 @@ namespace StandardHelper.Models.Internal
         /// A weight of 0 or less returns the plain price. Price 3 with weight 0.5 gives 6 per unit
         /// of measure.
         /// </summary>
-        public double UnitPriceForUM => ItemWeight <= 0 ? UnitPrice : Math.Round(UnitPrice / (ItemWeight > 0 ? ItemWeight : 0), 2);
+        public double UnitPriceForUM => ItemWeight <= 0 ? UnitPrice : Math.Round(UnitPrice / ItemWeight, 2);
 
-        public double FinalPriceForUM => ItemWeight <= 0 ? FinalPrice : Math.Round(FinalPrice / (ItemWeight > 0 ? ItemWeight : 0), 2);
+        public double FinalPriceForUM => ItemWeight <= 0 ? FinalPrice : Math.Round(FinalPrice / ItemWeight, 2);
 
         public int? Plu { get; set; }
         public string EanList { get; set; }

@@ -34,9 +34,9 @@ namespace StandardHelper.Models.Statistics
                 else if (WeekGrouped != null)
                     text = WeekGrouped.Value.ToString("00") + @" (" + YearGrouped + ")";
                 else if (HourGrouped != null)
-                    text = HourGrouped.Value.ToString("00") + @"";
+                    text = HourGrouped.Value.ToString("00");
                 else if (YearGrouped > 0)
-                    text = YearGrouped.ToString("");
+                    text = YearGrouped.ToString();
 
                 return text;
             }
