@@ -59,15 +59,15 @@ namespace Common.Model
             get
             {
                 var price = Price;
-                var vatPrice = 1 + Item?.VatValue;
+                var vatFactor = 1 + Item?.VatValue;
 
-                double? noVatprice = price / vatPrice.GetValueOrDefault();
+                double? noVatprice = price / vatFactor.GetValueOrDefault();
 
-                var noVatCost = noVatprice - LastCost;
+                var noVatMargin = noVatprice - LastCost;
 
-                var noVatCostPerc = noVatCost * 100;
+                var noVatMarginTimes100 = noVatMargin * 100;
 
-                double? valPerc = noVatCostPerc / noVatprice;
+                double? valPerc = noVatMarginTimes100 / noVatprice;
                 // With no Item or no cost row the null carries through, so the result is 0.
                 return Math.Round(valPerc.GetValueOrDefault(), 2);
             }

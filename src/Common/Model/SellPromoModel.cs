@@ -60,7 +60,7 @@ namespace Common.Model
 			set
 			{
 				_validityPeriods = value;
-				ValidityPeriodsInterval = getValidityPeriodsInteval(value);
+				ValidityPeriodsInterval = getValidityPeriodsInterval(value);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace Common.Model
 		/// <summary>
 		/// Parses "12:30-15:00;18:30-23:30" into 12:30:00-15:00:59 and 18:30:00-23:30:59.
 		/// </summary>
-		private ValidityPeriodsInterval[] getValidityPeriodsInteval(string validityPeriods)
+		private ValidityPeriodsInterval[] getValidityPeriodsInterval(string validityPeriods)
 		{
 			try
 			{

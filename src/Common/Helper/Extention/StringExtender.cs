@@ -141,8 +141,8 @@ namespace Common.Helper.Extention
         {
             var result = new StringBuilder(binary.Length / 8 + 1);
 
-            int mod4Len = binary.Length % 8;
-            if (mod4Len != 0)
+            int mod8Len = binary.Length % 8;
+            if (mod8Len != 0)
             {
                 // pad to length multiple of 8
                 binary = binary.PadLeft(((binary.Length / 8) + 1) * 8, '0');
@@ -282,10 +282,10 @@ namespace Common.Helper.Extention
                 string unallowedChar = "[\\u0000-\\u001f|\\u0024-\\u0025|\\u003f-\\u0040|" +
                                        "\\u007b-\\u00bf|\\u005b-\\u005f|\\ufffd|\\u0027|\\u0022|\\u0026|\\u20AC]";
                 // Replace invalid characters with dashes.
-                var n = Regex.Replace(strIn, unallowedChar, "-", RegexOptions.IgnoreCase, TimeSpan.FromSeconds(1.5));
+                var cleaned = Regex.Replace(strIn, unallowedChar, "-", RegexOptions.IgnoreCase, TimeSpan.FromSeconds(1.5));
 
-                var tresh = Left(n, left);
-                return tresh.Replace('/', '-');
+                var truncated = Left(cleaned, left);
+                return truncated.Replace('/', '-');
             }
             // If we timeout when replacing invalid characters, 
             // we should return Empty.
